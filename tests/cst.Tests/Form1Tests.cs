@@ -35,9 +35,9 @@ namespace cst.Tests
             return form;
         }
 
-        static void TickToEnd(Form1 form)
+        static void Tick(Form1 form, int times)
         {
-            for (int i = 0; i < 900; i++)
+            for (int i = 0; i < times; i++)
                 Call(form, "t_timer_Tick", form, EventArgs.Empty);
         }
 
@@ -116,13 +116,11 @@ namespace cst.Tests
             var form = StartTest("C1");
             var time = form.Controls["lbl_time"];
 
-            Call(form, "t_timer_Tick", form, EventArgs.Empty);
+            Tick(form, 1);
             Assert.Equal("14:59", time.Text);
-            for (int i = 1; i < 355; i++)
-                Call(form, "t_timer_Tick", form, EventArgs.Empty);
+            Tick(form, 354);
             Assert.Equal("09:05", time.Text);
-            for (int i = 355; i < 900; i++)
-                Call(form, "t_timer_Tick", form, EventArgs.Empty);
+            Tick(form, 545);
 
             Assert.Equal("00:00", time.Text);
             Assert.False(Field<Timer>(form, "t_timer").Enabled);
@@ -137,7 +135,7 @@ namespace cst.Tests
             var words = Field<string>(form, "random_mas_para").Split(' ');
             form.Controls["test_content"].Text = string.Join(" ", words.Take(5)) + " Wrongword";
 
-            TickToEnd(form);
+            Tick(form, 900);
 
             Assert.False(form.Controls["test_content"].Enabled);
             Assert.NotEqual("Finish Time", form.Controls["t_endTime"].Text);
@@ -172,7 +170,7 @@ namespace cst.Tests
         public void PrintCopyThatCannotReachAPrinterSaysWhyAndKeepsTheWindow()
         {
             var form = StartTest("P1");
-            TickToEnd(form);
+            Tick(form, 900);
 
             // Mono cannot shell-execute a document, so the click ends in its catch and shows a message box.
             Form box = null;
