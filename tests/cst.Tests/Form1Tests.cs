@@ -132,7 +132,7 @@ namespace cst.Tests
         public void EndOfTestWritesTheResultSheet()
         {
             var form = StartTest("R1");
-            var words = Field<string>(form, "random_mas_para").Split(' ');
+            var words = Field<string>(form, "random_mas_para").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             form.Controls["test_content"].Text = string.Join(" ", words.Take(5)) + " Wrongword";
 
             Tick(form, 900);
