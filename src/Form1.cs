@@ -385,9 +385,9 @@ namespace cst
                 decimal weightage;
 
                 weightage = maxMarks / totalWords;
-                // The per-word weight is 25 divided by the reference word count, rounded to three
-                // places. For 90 words that is 0.278, so 80 correct words score 22.24.
-                weightage = Math.Round((maxMarks / totalWords), 3, MidpointRounding.AwayFromZero);
+                // The per-word weight is 25 divided by the reference word count. Only the marks are
+                // rounded to three places, so a full answer scores 25; for 90 words, 80 correct words
+                // score 22.222.
 
                 // Walks the typed words in order against a forward-only cursor into the reference.
                 // Each typed word is looked for among the next few reference words starting at
@@ -441,7 +441,7 @@ namespace cst
 
                 }
 
-                marksObt = (correct_list.Count * weightage).ToString();
+                marksObt = Math.Round(correct_list.Count * weightage, 3, MidpointRounding.AwayFromZero).ToString();
                 // Stored for the result sheet. Inside the loop it only held the per-word snapshot.
                 correctWordLength = correct_list.Count;
 

@@ -140,7 +140,7 @@ namespace cst.Tests
             Assert.False(form.Controls["test_content"].Enabled);
             Assert.NotEqual("Finish Time", form.Controls["t_endTime"].Text);
             Assert.True(form.Controls["print_btn"].Visible);
-            decimal marks = 5 * Math.Round(25m / words.Length, 3, MidpointRounding.AwayFromZero);
+            decimal marks = Math.Round(5 * (25m / words.Length), 3, MidpointRounding.AwayFromZero);
             Assert.Equal(marks.ToString(), Field<string>(form, "marksObt"));
             string sheet = SheetText("R1");
             foreach (var text in new[] { "Asha Rao", "R1", "General", "Wrongword",
@@ -159,9 +159,15 @@ namespace cst.Tests
             // and "four," differ in case and punctuation.
             form.Controls["test_content"].Text = "One  three two nine Four four, four";
 
-            Assert.Equal("6.249", Call(form, "evaluateResult"));
+            Assert.Equal("6.250", Call(form, "evaluateResult"));
             Assert.Equal(new[] { 2, 3, 4, 5 }, Field<List<int>>(form, "incorrectWordIndex"));
             Assert.Equal(3, Field<int>(form, "correctWordLength"));
+
+            // A full answer scores 25, though nine times 25 / 9 rounded to three places is 25.002.
+            string nineWords = "One two three four five six seven eight nine.";
+            typeof(Form1).GetField("random_mas_para", Members).SetValue(form, nineWords);
+            form.Controls["test_content"].Text = nineWords;
+            Assert.Equal("25.000", Call(form, "evaluateResult"));
 
             Assert.Equal("Blank", Call(new Form1(), "evaluateResult"));
         }
