@@ -184,7 +184,7 @@ namespace cst
             using (FileStream fs = new FileStream("candidatePDF\\"+instructions.rollno+".pdf", FileMode.Create))
             {
                 Document doc = new Document(PageSize.A4, 10f, 10f, 10f, 10f);
-                PdfWriter WU = PdfWriter.GetInstance(doc, fs);
+                PdfWriter.GetInstance(doc, fs);
                 doc.Open();
 
                 PdfPTable hdrTable = new PdfPTable(1);
