@@ -294,7 +294,7 @@ namespace cst
                 // point at different words.
                 String[] para_content = Regex.Replace(test_content.Text, @"\s+", " ").Trim().Split(' ');
 
-                Phrase p_challan = new Phrase();
+                Phrase p_answer = new Phrase();
 
                 int index = 0;
                 for (int i = 0; i < para_content.Length; i++)
@@ -308,8 +308,8 @@ namespace cst
                         // Underline 1 point thick, 2 points below the baseline.
                         Chunk misplacedWord = new Chunk(para_content[i]).SetUnderline(1, -2);
 
-                        p_challan.Add(misplacedWord);
-                        p_challan.Add(spacing);
+                        p_answer.Add(misplacedWord);
+                        p_answer.Add(spacing);
 
                         index++;
                     }
@@ -318,17 +318,17 @@ namespace cst
                         Chunk spacing = new Chunk(" ");
                         Chunk rightWord = new Chunk(" " +para_content[i]);
 
-                        p_challan.Add(rightWord);
-                        p_challan.Add(spacing);
+                        p_answer.Add(rightWord);
+                        p_answer.Add(spacing);
                     }
 
                 }
 
-                Paragraph challan_paragraph = new Paragraph(p_challan);
-                challan_paragraph.SpacingBefore = 30;
-                challan_paragraph.SpacingAfter = 30;
+                Paragraph answer_paragraph = new Paragraph(p_answer);
+                answer_paragraph.SpacingBefore = 30;
+                answer_paragraph.SpacingAfter = 30;
 
-                doc.Add(challan_paragraph);
+                doc.Add(answer_paragraph);
 
 
                 String string_footer = "End Of the File";
