@@ -372,7 +372,6 @@ namespace cst
                 String traverse_para_word = string.Empty;
 
                 
-                int traverse_index;
                 int lockindex = 0;
                 int matchedindex = 0;
                 int windowsize = 5;
@@ -396,8 +395,7 @@ namespace cst
                 // attached punctuation must agree.
                 for (int searchindex = 0; searchindex < candParaLenght; searchindex++)
                 {
-                    traverse_index = searchindex;
-                    current_para_word = candidate_para_words[traverse_index];
+                    current_para_word = candidate_para_words[searchindex];
                     // Snapshot of the count taken before this word is searched. If the count is
                     // unchanged after the window search, the word found no match.
                     correctWordLength = correct_list.Count;
@@ -435,7 +433,7 @@ namespace cst
                             // Indices are added in increasing order and refer to the
                             // whitespace-normalised split of the typed text. GeneratePDF relies on
                             // both when it underlines words.
-                            incorrectWordIndex.Add(traverse_index);
+                            incorrectWordIndex.Add(searchindex);
                         }
                     }
 
